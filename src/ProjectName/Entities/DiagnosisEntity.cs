@@ -1,0 +1,68 @@
+using System;
+
+namespace Entities
+{
+    [Serializable]
+    public class DiagnosisEntity
+    {
+        private int _Id;
+        private string _Name;
+        private string _Description;
+
+        private DiagnosisEntity _entity;
+        public DiagnosisEntity Entity
+        {
+            get { return this; }
+            set { _entity = value; }
+        }
+
+        public int Id { get { return _Id; } set { _Id = value; } }
+        
+        public virtual string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+
+        public virtual string Description
+        {
+            get { return _Description; }
+            set { _Description = value; }
+        }
+        protected bool Equals(DiagnosisEntity entity)
+        {
+            bool ret = (entity != null);
+            if (!ret) return false;
+
+            ret = base.Equals(entity);
+            if (!ret) return false;
+
+
+            ret = object.Equals(_Id, entity._Id);
+            if (!ret) return false;
+
+            return true;
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (ReferenceEquals(this, obj)) return true;
+
+            return Equals(obj as DiagnosisEntity);
+        }
+
+        public override int GetHashCode()
+        {
+            int hashCode = base.GetHashCode();
+
+            hashCode = hashCode * 29 + _Id.GetHashCode();
+
+            return hashCode;
+        }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+
+namespace Entities
+{
+    [Serializable]
+    public class ReceiveOtherEntity
+    {
+        private int _Id;
+        private string _ReceiveOtherName;
+        private string _Description;
+
+        public virtual string ReceiveOtherName
+        {
+            get
+            {
+                return _ReceiveOtherName;
+            }
+            set
+            {
+                _ReceiveOtherName = value;
+            }
+        }
+
+        public virtual string Description
+        {
+            get
+            {
+                return _Description;
+            }
+            set
+            {
+                _Description = value;
+            }
+        }
+
+        public virtual int Id
+        {
+            get
+            {
+                return _Id;
+            }
+            set
+            {
+                _Id = value;
+            }
+        }
+        protected bool Equals(ReceiveOtherEntity entity)
+        {
+            bool ret = (entity != null);
+            if (!ret) return false;
+
+            ret = base.Equals(entity);
+            if (!ret) return false;
+
+
+            ret = object.Equals(_Id, entity._Id);
+            if (!ret) return false;
+
+            return true;
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (ReferenceEquals(this, obj)) return true;
+
+            return Equals(obj as ReceiveOtherEntity);
+        }
+
+        public override int GetHashCode()
+        {
+            int hashCode = base.GetHashCode();
+
+            hashCode = hashCode * 29 + _Id.GetHashCode();
+
+            return hashCode;
+        }
+    }
+}

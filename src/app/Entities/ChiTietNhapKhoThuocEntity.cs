@@ -1,0 +1,110 @@
+using System;
+
+namespace Entities
+{
+	[Serializable]
+	public class ChiTietNhapKhoThuocEntity
+	{
+
+		private int _Id;
+		private int _Nhap_Kho_Thuoc_Id;
+		private int _Ma_Thuoc;
+		private int _So_Luong_Nhap;
+		private decimal _Don_Gia;
+		private string _Huong_Dan_Su_Dung;
+        private MedicineEntity _Medicine;
+
+		public virtual int Id
+		{
+    		get 
+    		{ 
+    			return _Id; 
+    		}
+			set { _Id = value; }
+		}
+        public virtual MedicineEntity Medicine
+        {
+            get
+            {
+                return _Medicine;
+            }
+            set { _Medicine = value; }
+        }
+        public virtual int Nhap_Kho_Thuoc_Id
+		{
+    		get 
+    		{ 
+    			return _Nhap_Kho_Thuoc_Id; 
+    		}
+			set { _Nhap_Kho_Thuoc_Id = value; }
+		}
+		public virtual int Ma_Thuoc
+		{
+    		get 
+    		{ 
+    			return _Ma_Thuoc; 
+    		}
+			set { _Ma_Thuoc = value; }
+		}
+		public virtual int So_Luong_Nhap
+		{
+    		get 
+    		{ 
+    			return _So_Luong_Nhap; 
+    		}
+			set { _So_Luong_Nhap = value; }
+		}
+		public virtual decimal Don_Gia
+		{
+    		get 
+    		{ 
+    			return _Don_Gia; 
+    		}
+			set { _Don_Gia = value; }
+		}
+		public virtual string Huong_Dan_Su_Dung
+		{
+    		get 
+    		{ 
+    			return _Huong_Dan_Su_Dung; 
+    		}
+			set { _Huong_Dan_Su_Dung = value; }
+		}	
+
+
+        protected bool Equals(ChiTietNhapKhoThuocEntity entity)
+        {
+            if (entity == null)
+            {
+                return false;
+            }
+            if (!base.Equals(entity))
+            {
+                return false;
+            }
+            if (!object.Equals(_Id, entity._Id))
+            {
+                return false;
+            }
+            return true;
+        }
+
+        public override bool Equals(Object obj)
+        {
+            if (object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+            return Equals(obj as ChiTietNhapKhoThuocEntity);
+        }
+
+        public override int GetHashCode()
+        {
+            int result = base.GetHashCode();
+            result = 29*result + this._Id.GetHashCode();
+
+            return result;
+        }		
+
+	}  	
+}
