@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Entities.Commons;
 using Entities.SystemInfoEntities;
@@ -41,6 +42,27 @@ namespace Entities.Tests
             Assert.Equal("phong_kham", read.DBName);
             Assert.Equal("mật khẩu", read.DBPass);
             Assert.True(read.Equals(info));
+        }
+
+        [Fact]
+        public void DBInfo_SurvivesDataContractSerializer()
+        {
+            var info = new DBInfoEntity { DBName = "phong_kham", DBPass = "mật khẩu", UserName = "le_tan", Server = "localhost", Port = 3307 };
+            var serializer = new DataContractSerializer(typeof(DBInfoEntity));
+            var stream = new MemoryStream();
+            serializer.WriteObject(stream, info);
+            var xml = System.Text.Encoding.UTF8.GetString(stream.ToArray());
+            Assert.Contains("<DBName", xml);
+            Assert.Contains("<Port", xml);
+            Assert.DoesNotContain("_DBName", xml);
+
+            stream.Position = 0;
+            var read = (DBInfoEntity)serializer.ReadObject(stream);
+            Assert.Equal("phong_kham", read.DBName);
+            Assert.Equal("mật khẩu", read.DBPass);
+            Assert.Equal("le_tan", read.UserName);
+            Assert.Equal("localhost", read.Server);
+            Assert.Equal(3307, read.Port);
         }
 
         [Theory]

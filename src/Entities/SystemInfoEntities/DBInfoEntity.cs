@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace Entities.SystemInfoEntities
 {
     [Serializable()]
-    public class DBInfoEntity
+    public class DBInfoEntity : ISerializable
     {
         private String _DBName = "nks_db";
         public String DBName
