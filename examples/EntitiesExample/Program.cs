@@ -21,6 +21,12 @@ namespace EntitiesExample
             Console.WriteLine("settings string: " + data);
 
             var read = ClinicEntity.Convert(data);
+            if (read == null)
+            {
+                Console.WriteLine("the settings string is empty, so there is nothing to read back");
+                return 1;
+            }
+
             Console.WriteLine("name:    " + read.Name);
             Console.WriteLine("address: " + read.Address);
             Console.WriteLine("phone:   " + read.Phone);
