@@ -50,7 +50,6 @@ namespace Entities{
         protected bool Equals(Act_MaterialsEntity entity)
         {
             if (entity == null) return false;
-            if (!base.Equals(entity)) return false;
             if (!Object.Equals(_Id, entity._Id)) return false;
             return true;
         }
@@ -61,8 +60,8 @@ namespace Entities{
         }
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode();
-            hash = 29 * hash + _Id.GetHashCode();
+            int hash = 17;
+            hash = 29 * hash + (_Id == null ? 0 : _Id.GetHashCode());
             return hash;
         }
 	}

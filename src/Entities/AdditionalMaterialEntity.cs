@@ -90,8 +90,6 @@ namespace Entities
 		
 		protected bool Equals(AdditionalMaterialEntity entity) {
 			if (entity == null) return false;
-			if (!base.Equals(entity))
-				return false;
 			if (!Object.Equals(_Id, entity._Id)) return false;
 			return true;
 		}
@@ -103,7 +101,7 @@ namespace Entities
 		}
 		
 		public override int GetHashCode() {
-			int ret = base.GetHashCode();
+			int ret = 17;
 			ret = 29*ret + _Id.GetHashCode();
 			return ret;
 		}

@@ -117,8 +117,6 @@ namespace Entities
 		
 		protected bool Equals(AdditionalPayrollEntity entity) {
 			if (entity == null) return false;
-			if (!base.Equals(entity))
-				return false;
 			if (!Object.Equals(_Id, entity._Id)) return false;
 			return true;
 		}
@@ -130,7 +128,7 @@ namespace Entities
 		}
 		
 		public override int GetHashCode() {
-			int ret = base.GetHashCode();
+			int ret = 17;
 			ret = 29*ret + _Id.GetHashCode();
 			return ret;
 		}

@@ -255,8 +255,6 @@ namespace Entities
 		#endregion
 		protected bool Equals(EmployeeEntity entity) {
 			if (entity == null) return false;
-			if (!base.Equals(entity))
-				return false;
 			if (!Object.Equals(_Id, entity._Id)) return false;
 			return true;
 		}
@@ -268,7 +266,7 @@ namespace Entities
 		}
 		
 		public override int GetHashCode() {
-			int ret = base.GetHashCode();
+			int ret = 17;
 			ret = 29*ret + _Id.GetHashCode();
 			return ret;
 		}

@@ -25,7 +25,6 @@ namespace Entities{
         protected bool Equals(ExamineType_ParamActEntity entity)
         {
             if (entity == null) return false;
-            if (!base.Equals(entity)) return false;
             if (!Object.Equals(_Id, entity._Id)) return false;
             return true;
         }
@@ -36,8 +35,8 @@ namespace Entities{
         }
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode();
-            hash = 29 * hash + _Id.GetHashCode();
+            int hash = 17;
+            hash = 29 * hash + (_Id == null ? 0 : _Id.GetHashCode());
             return hash;
         }
 	}

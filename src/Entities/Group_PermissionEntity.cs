@@ -78,8 +78,6 @@ namespace Entities
 		
 		protected bool Equals(Group_PermissionEntity entity) {
 			if (entity == null) return false;
-			if (!base.Equals(entity))
-				return false;
 			if (!Object.Equals(_Id, entity._Id)) return false;
 			return true;
 		}
@@ -91,8 +89,8 @@ namespace Entities
 		}
 		
 		public override int GetHashCode() {
-			int ret = base.GetHashCode();
-			ret = 29*ret + _Id.GetHashCode();
+			int ret = 17;
+			ret = 29*ret + (_Id == null ? 0 : _Id.GetHashCode());
 			return ret;
 		}
 

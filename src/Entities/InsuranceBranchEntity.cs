@@ -70,8 +70,6 @@ namespace Entities
 
         protected bool Equals(InsuranceBranchEntity entity) {
             if (entity == null) return false;
-            if (!base.Equals(entity))
-                return false;
             if (!Object.Equals(_Id, entity._Id)) return false;
             return true;
         }
@@ -83,7 +81,7 @@ namespace Entities
         }
 
         public override int GetHashCode() {
-            int ret = base.GetHashCode();
+            int ret = 17;
             ret = 29*ret + _Id.GetHashCode();
             return ret;
         }

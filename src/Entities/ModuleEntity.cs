@@ -71,7 +71,6 @@ namespace Entities
         protected bool Equals(ModuleEntity entity)
         {
             if (ReferenceEquals(entity, null)) return false;
-            if (!base.Equals(entity)) return false;
             if (!Equals(_Id, entity._Id)) return false;
             return true;
         }
@@ -84,8 +83,8 @@ namespace Entities
 
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode();
-            hash = 29 * hash + this._Id.GetHashCode();
+            int hash = 17;
+            hash = 29 * hash + (this._Id == null ? 0 : this._Id.GetHashCode());
 
             return hash;
         }

@@ -65,7 +65,6 @@ namespace Entities{
         protected bool Equals(PayrollEntity entity)
         {
             if (entity == null) return false;
-            if (!base.Equals(entity)) return false;
             if (!Object.Equals(_Id, entity._Id)) return false;
             return true;
         }
@@ -76,8 +75,8 @@ namespace Entities{
         }
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode();
-            hash = 29 * hash + _Id.GetHashCode();
+            int hash = 17;
+            hash = 29 * hash + (_Id == null ? 0 : _Id.GetHashCode());
             return hash;
         }
 	}

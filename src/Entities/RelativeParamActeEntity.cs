@@ -33,7 +33,6 @@ namespace Entities
         protected bool Equals(RelativeParamActeEntity entity)
         {
             if (entity == null) return false;
-            if (!base.Equals(entity)) return false;
             if (!Object.Equals(_Id, entity._Id)) return false;
             return true;
         }
@@ -44,7 +43,7 @@ namespace Entities
         }
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode();
+            int hash = 17;
             hash = 29 * hash + _Id.GetHashCode();
             return hash;
         }

@@ -73,7 +73,6 @@ namespace Entities
         protected bool Equals(SupplierEntity entity)
         {
             if (ReferenceEquals(entity, null)) return false;
-            if (!base.Equals(entity)) return false;
             if (!Equals(_Id, entity._Id)) return false;
             return true;
         }
@@ -86,7 +85,7 @@ namespace Entities
 
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode();
+            int hash = 17;
             hash = 29 * hash + this._Id.GetHashCode();
 
             return hash;

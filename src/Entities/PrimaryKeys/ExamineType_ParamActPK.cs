@@ -14,7 +14,7 @@ namespace Entities.PrimaryKeys
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return 29 * ExamineTypeID.GetHashCode() + ParamActID.GetHashCode();
         }
         public override bool Equals(object obj)
         {

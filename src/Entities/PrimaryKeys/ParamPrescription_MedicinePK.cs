@@ -14,7 +14,7 @@ namespace Entities.PrimaryKeys
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return 29 * ParamPrescriptionID.GetHashCode() + MedicineID.GetHashCode();
         }
 
         public override bool Equals(object obj)

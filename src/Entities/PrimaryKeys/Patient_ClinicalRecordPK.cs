@@ -31,7 +31,7 @@ namespace Entities.PrimaryKeys
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return 29 * PatientID.GetHashCode() + ClinicalRecordID.GetHashCode();
 		}
 	}
 }

@@ -37,7 +37,7 @@ namespace Entities.PrimaryKeys
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return 29 * (29 * EmployeeID.GetHashCode() + MonthPayroll.GetHashCode()) + YearPayroll.GetHashCode();
         }
     }
 }

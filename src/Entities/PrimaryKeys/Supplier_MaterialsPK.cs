@@ -20,7 +20,7 @@ namespace Entities.PrimaryKeys
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return 29 * SupplierID.GetHashCode() + MaterialsID.GetHashCode();
         }
         public override bool Equals(object obj)
         {

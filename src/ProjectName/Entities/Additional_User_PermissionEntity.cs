@@ -75,10 +75,6 @@ namespace Entities
             bool ret = (entity != null);
             if (!ret) return false;
 
-            ret = base.Equals(entity);
-            if (!ret) return false;
-
-
             ret = object.Equals(_Id, entity._Id);
             if (!ret) return false;
 
@@ -94,9 +90,9 @@ namespace Entities
 
         public override int GetHashCode()
         {
-            int hashCode = base.GetHashCode();
+            int hashCode = 17;
 
-            hashCode = hashCode * 29 + _Id.GetHashCode();
+            hashCode = hashCode * 29 + (_Id == null ? 0 : _Id.GetHashCode());
 
             return hashCode;
         }

@@ -49,10 +49,6 @@ namespace Entities
             bool ret = (entity != null);
             if (!ret) return false;
 
-            ret = base.Equals(entity);
-            if (!ret) return false;
-
-
             ret = object.Equals(_Id, entity._Id);
             if (!ret) return false;
 
@@ -68,7 +64,7 @@ namespace Entities
 
         public override int GetHashCode()
         {
-            int hashCode = base.GetHashCode();
+            int hashCode = 17;
 
             hashCode = hashCode * 29 + _Id.GetHashCode();
 

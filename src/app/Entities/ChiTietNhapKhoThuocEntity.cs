@@ -78,10 +78,6 @@ namespace Entities
             {
                 return false;
             }
-            if (!base.Equals(entity))
-            {
-                return false;
-            }
             if (!object.Equals(_Id, entity._Id))
             {
                 return false;
@@ -100,7 +96,7 @@ namespace Entities
 
         public override int GetHashCode()
         {
-            int result = base.GetHashCode();
+            int result = 17;
             result = 29*result + this._Id.GetHashCode();
 
             return result;

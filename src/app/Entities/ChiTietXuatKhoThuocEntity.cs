@@ -69,10 +69,6 @@ namespace Entities
             {
                 return false;
             }
-            if (!base.Equals(entity))
-            {
-                return false;
-            }
             if (!object.Equals(_Id, entity._Id))
             {
                 return false;
@@ -91,7 +87,7 @@ namespace Entities
 
         public override int GetHashCode()
         {
-            int result = base.GetHashCode();
+            int result = 17;
             result = 29*result + this._Id.GetHashCode();
 
             return result;

@@ -97,7 +97,6 @@ namespace Entities
         protected bool Equals(Course_ExamineEntity entity)
         {
             if (entity == null) return false;
-            if (!base.Equals(entity)) return false;
             if (!Equals(_Id, entity._Id)) return false;
             return true;
         }
@@ -110,7 +109,7 @@ namespace Entities
 
         public override int GetHashCode()
         {
-            var hashCode = base.GetHashCode();
+            var hashCode = 17;
             hashCode = 29 * hashCode + _Id.GetHashCode();
             return hashCode;
         }

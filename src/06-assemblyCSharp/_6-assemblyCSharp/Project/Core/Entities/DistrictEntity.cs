@@ -47,7 +47,6 @@ namespace Entities
 		protected bool Equals(DistrictEntity entity)
 		{
 			if (entity == null) return false;
-			if (!base.Equals(entity)) return false;
 			if (!Equals(_Id, entity._Id)) return false;
 			return true;
 		}
@@ -60,7 +59,7 @@ namespace Entities
 		
 		public override int GetHashCode()
 		{
-			var hashCode = base.GetHashCode();
+			var hashCode = 17;
 			hashCode = 29*hashCode + _Id.GetHashCode();		
 			return hashCode;
 		}

@@ -54,7 +54,6 @@ namespace Entities
 		protected bool Equals(Examination_PaymentEntity entity)
 		{
 			if (entity == null) return false;
-			if (!base.Equals(entity)) return false;
 			if (!Equals(_Id, entity._Id)) return false;
 			return true;
 		}
@@ -67,8 +66,8 @@ namespace Entities
 		
 		public override int GetHashCode()
 		{
-			var hashCode = base.GetHashCode();
-			hashCode = 29*hashCode + _Id.GetHashCode();		
+			var hashCode = 17;
+			hashCode = 29*hashCode + (_Id == null ? 0 : _Id.GetHashCode());		
 			return hashCode;
 		}
 	}

@@ -399,7 +399,6 @@ namespace Entities
 		protected bool Equals(PatientEntity entity)
 		{
 			if (entity == null) return false;
-			if (!base.Equals(entity)) return false;
 			if (!Equals(_Id, entity._Id)) return false;
 			return true;
 		}
@@ -412,7 +411,7 @@ namespace Entities
 		
 		public override int GetHashCode()
 		{
-			var hashCode = base.GetHashCode();
+			var hashCode = 17;
 			hashCode = 29*hashCode + _Id.GetHashCode();		
 			return hashCode;
 		}

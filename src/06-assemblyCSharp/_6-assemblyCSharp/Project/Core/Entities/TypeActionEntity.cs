@@ -60,7 +60,6 @@ namespace Entities
         protected bool Equals(TypeActionEntity entity)
         {
             if (entity == null) return false;
-            if (!base.Equals(entity)) return false;
             if (!Equals(_Id, entity._Id)) return false;
             return true;
         }
@@ -73,7 +72,7 @@ namespace Entities
 
         public override int GetHashCode()
         {
-            var hashCode = base.GetHashCode();
+            var hashCode = 17;
             hashCode = 29*hashCode + _Id.GetHashCode();
             return hashCode;
         }
