@@ -37,11 +37,19 @@ namespace Entities.Tests
         [Fact]
         public void DBInfo_SurvivesTagString()
         {
-            var info = new DBInfoEntity { DBName = "phong_kham", DBPass = "mật khẩu" };
+            var info = new DBInfoEntity { DBName = "phong_kham", DBPass = "mật khẩu", Server = "localhost", UserName = "le_tan", Port = 3307 };
             var read = DBInfoEntity.Convert(info.ToString());
             Assert.Equal("phong_kham", read.DBName);
             Assert.Equal("mật khẩu", read.DBPass);
+            Assert.Equal("localhost", read.Server);
+            Assert.Equal("le_tan", read.UserName);
+            Assert.Equal(3307, read.Port);
             Assert.True(read.Equals(info));
+            Assert.False(read.Equals(new DBInfoEntity { DBName = "phong_kham", DBPass = "mật khẩu", Server = "localhost", UserName = "le_tan" }));
+
+            var older = DBInfoEntity.Convert("<DBNAME>phong_kham</DBNAME>");
+            Assert.Equal(new DBInfoEntity().Server, older.Server);
+            Assert.Equal(3308, older.Port);
         }
 
         [Fact]

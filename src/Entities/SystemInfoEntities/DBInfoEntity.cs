@@ -47,6 +47,12 @@ namespace Entities.SystemInfoEntities
             DBInfoEntity ret = new DBInfoEntity();
             ret.DBName = Entities.ConvertString.XMLConverts.getDataInTag(ref data, "DBNAME");
             ret.DBPass = Entities.ConvertString.XMLConverts.getDataInTag(ref data, "DBPASS");
+            String server = Entities.ConvertString.XMLConverts.getDataInTag(ref data, "DBSERVER");
+            if (server != "") ret.Server = server;
+            String userName = Entities.ConvertString.XMLConverts.getDataInTag(ref data, "DBUSERNAME");
+            if (userName != "") ret.UserName = userName;
+            String port = Entities.ConvertString.XMLConverts.getDataInTag(ref data, "DBPORT");
+            if (port != "") ret.Port = Int32.Parse(port);
             return ret;
         }
 
@@ -59,6 +65,9 @@ namespace Entities.SystemInfoEntities
         {
             String ret = Entities.ConvertString.XMLConverts.InsertDataToTag(this.DBName, "DBNAME");
             ret += Entities.ConvertString.XMLConverts.InsertDataToTag(this.DBPass, "DBPASS");
+            ret += Entities.ConvertString.XMLConverts.InsertDataToTag(this.Server, "DBSERVER");
+            ret += Entities.ConvertString.XMLConverts.InsertDataToTag(this.UserName, "DBUSERNAME");
+            ret += Entities.ConvertString.XMLConverts.InsertDataToTag(this.Port.ToString(), "DBPORT");
             return ret;
         }
 
@@ -70,6 +79,7 @@ namespace Entities.SystemInfoEntities
             && this.DBPass == AnotherOne.DBPass
             && this.Server == AnotherOne.Server
             && this.UserName == AnotherOne.UserName
+            && this.Port == AnotherOne.Port
             )
             {
                 return true;
