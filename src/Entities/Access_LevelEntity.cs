@@ -12,7 +12,6 @@ namespace Entities
             get { return _AccessLevelName; }
             set
             {
-                if (value == null) { }
                 _AccessLevelName = value; 
             }
         }

@@ -10,7 +10,6 @@ namespace Entities
             get { return _ChairName; }
             set
             {
-                if (value == null) { }
                 _ChairName = value;
             }
         }
@@ -20,7 +19,6 @@ namespace Entities
             get { return _Description; }
             set
             {
-                if (value == null) { }
                 _Description = value; 
             }
         }
@@ -30,7 +28,6 @@ namespace Entities
             get { return _ChairIDCode; }
             set
             {
-                if (value == null) { }
                 _ChairIDCode = value; 
             }
         }

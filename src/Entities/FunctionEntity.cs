@@ -23,7 +23,6 @@ namespace Entities
             get { return _Description; }
             set
             {
-                if (value == null) { }
                 _Description = value; }
         }
 
@@ -32,7 +31,6 @@ namespace Entities
             get { return _FunctionName; }
             set
             {
-                if (value == null) { }
                 _FunctionName = value; 
             }
         }

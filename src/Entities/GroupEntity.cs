@@ -38,7 +38,6 @@ namespace Entities
             get { return _GroupName; }
             set
             {
-                if (value == null) { }
                 _GroupName = value;
             }
         }

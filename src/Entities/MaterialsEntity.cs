@@ -47,7 +47,7 @@ namespace Entities{
         public virtual string MaterialsName
 		{
 			get{ return _MaterialsName;}
-			set{ _MaterialsName = value == null ? null : value; }
+			set{ _MaterialsName = value; }
 		}
         
         public virtual decimal Price
@@ -60,7 +60,7 @@ namespace Entities{
         public virtual String UnitType
 		{
 			get{ return _UnitType;}
-			set{ _UnitType = value == null ? null : value ; }
+			set{ _UnitType = value; }
 		}
 
         protected bool Equals(MaterialsEntity entity)

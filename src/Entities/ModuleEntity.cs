@@ -31,7 +31,6 @@ namespace Entities
             get { return _FileName; }
             set
             {
-                if (value == null) { }
                 _FileName = value; 
             }
         }
@@ -47,7 +46,6 @@ namespace Entities
             get { return _HelpFileName; }
             set
             {
-                if (value == null) { }
                 _HelpFileName = value; 
             }
         }
@@ -63,7 +61,6 @@ namespace Entities
             get { return _ModuleName; }
             set
             {
-                if (value == null) { }
                 _ModuleName = value; 
             }
         }

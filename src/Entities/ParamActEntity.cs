@@ -44,7 +44,6 @@ namespace Entities
             get { return _ParamActCode; }
             set
             {
-                if (value == null) { }
                 _ParamActCode = value; 
             }
         }
@@ -54,7 +53,6 @@ namespace Entities
             get { return _ParamActName; }
             set
             {
-                if (value == null) { }
                 _ParamActName = value;
             }
         }

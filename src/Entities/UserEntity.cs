@@ -47,7 +47,6 @@ namespace Entities
             get { return _UserName; }
             set
             {
-                if (value == null) { }
                 _UserName = value;
             }
         }
