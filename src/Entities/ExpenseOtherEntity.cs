@@ -46,12 +46,8 @@ namespace Entities
         }
         protected bool Equals(ExpenseOtherEntity entity)
         {
-            bool ret = (entity != null);
-            if (!ret) return false;
-
-            ret = object.Equals(_Id, entity._Id);
-            if (!ret) return false;
-
+            if (entity == null) return false;
+            if (!object.Equals(_Id, entity._Id)) return false;
             return true;
         }
 

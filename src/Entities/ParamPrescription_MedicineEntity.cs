@@ -71,12 +71,8 @@ namespace Entities
         }
         protected bool Equals(ParamPrescription_MedicineEntity entity)
         {
-            bool ret = (entity != null);
-            if (!ret) return false;
-
-            ret = object.Equals(_Id, entity._Id);
-            if (!ret) return false;
-
+            if (entity == null) return false;
+            if (!object.Equals(_Id, entity._Id)) return false;
             return true;
         }
 
