@@ -10,7 +10,7 @@ namespace Entities
 		{
 			get
 			{
-				string ret = "{0} {1}";
+				string ret = Entities.Commons.Constants.FullNameRecipe;
 				ret = ret.Replace("{0}", FirstName);
 				ret = ret.Replace("{1}", Name);
 				return ret;

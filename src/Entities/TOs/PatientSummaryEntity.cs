@@ -59,7 +59,7 @@ namespace Entities.TOs
         {
             get
             {
-                string fullName = "{0} {1}";
+                string fullName = Entities.Commons.Constants.FullNameRecipe;
                 fullName = fullName.Replace("{0}", this.FirstName);
                 fullName = fullName.Replace("{1}", this.LastName);
                 return fullName;
